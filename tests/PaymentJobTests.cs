@@ -1,19 +1,20 @@
 namespace Tests {
     using System.ServiceModel;
+    using System.Threading.Tasks;
     using DinerwareSystem.PaymentEngine;
     using Xunit;
 
     // Jobs 26 and 27: PaymentEngineClient against the payment service replacement.
     public class PaymentJobTests : StandInTest {
         [Fact]
-        public void GiftCards() {
+        public async Task GiftCards() {
             CardResponse activated = Payments.GiftCardActivate(Key, "S1", "D1", new GiftCardActivateRequest { CardNumber = "6001", Amount = 25.00m });
             Assert.Equal(25.00m, activated.AvailableBalance);
             GiftNumberCardResponse egift = Payments.EGiftActivate(Key, "S1", "D1", new EGiftActivateRequest { Amount = 40.00m });
             Assert.False(string.IsNullOrEmpty(egift.CardNumber));
             Assert.NotEqual(activated.TransactionCode, egift.TransactionCode);
             Assert.Equal(40.00m, Payments.GetCardBalance(Key, "S1", "D1", new CardBalanceRequest { CardNumber = egift.CardNumber }).AvailableBalance);
-            Assert.Equal(25.00m, Payments.GetCardBalanceAsync(Key, "S1", "D1", new CardBalanceRequest { CardNumber = "6001" }).Result.AvailableBalance);
+            Assert.Equal(25.00m, (await Payments.GetCardBalanceAsync(Key, "S1", "D1", new CardBalanceRequest { CardNumber = "6001" })).AvailableBalance);
             Assert.Throws<FaultException>(() => Payments.GiftCardActivate(Key, "S1", "D1", new GiftCardActivateRequest { CardNumber = "6001", Amount = 5m }));
         }
 

@@ -1,13 +1,13 @@
-// The payment service replacement: a small working stored-value ledger keyed by card number, serving the
-// PaymentEngine contract of DinerwareSystem's PaymentEngineClient. Nothing is paid unless a caller activated
-// the card; every answer carries the card's available balance after it and the transaction's code.
+// The payment service replacement: a small working stored-value ledger keyed by card number, serving each
+// operation of the PaymentEngine contract (DinerwareSystem's PaymentEngineClient) by its method of the same name.
+// Nothing is paid unless a caller activated the card; every answer carries the card's available balance after
+// it and the transaction's code.
 namespace StandIn {
     using System;
     using System.Collections.Generic;
-    using System.Threading.Tasks;
     using DinerwareSystem.PaymentEngine;
 
-    public sealed class PaymentLedger : PaymentEngine {
+    public sealed class PaymentLedger {
         readonly Dictionary<string, decimal> balances = new Dictionary<string, decimal>();
         readonly Dictionary<string, Transaction> transactions = new Dictionary<string, Transaction>();
         int issued;
@@ -127,46 +127,6 @@ namespace StandIn {
             string code = "T" + (transactions.Count + 1).ToString("D6");
             transactions[code] = new Transaction { Card = card, Held = held, Taken = taken };
             return new T { AvailableBalance = balances[card], TransactionCode = code };
-        }
-
-        public Task<CardResponse> GiftCardActivateAsync(string deviceAccessKey, string storeCode, string deviceCode, GiftCardActivateRequest request) {
-            return Task.FromResult(GiftCardActivate(deviceAccessKey, storeCode, deviceCode, request));
-        }
-
-        public Task<GiftNumberCardResponse> EGiftActivateAsync(string deviceAccessKey, string storeCode, string deviceCode, EGiftActivateRequest request) {
-            return Task.FromResult(EGiftActivate(deviceAccessKey, storeCode, deviceCode, request));
-        }
-
-        public Task<CardResponse> GetCardBalanceAsync(string deviceAccessKey, string storeCode, string deviceCode, CardBalanceRequest request) {
-            return Task.FromResult(GetCardBalance(deviceAccessKey, storeCode, deviceCode, request));
-        }
-
-        public Task<CardResponse> CardRedeemAsync(string deviceAccessKey, string storeCode, string deviceCode, CardRedeemRequest request) {
-            return Task.FromResult(CardRedeem(deviceAccessKey, storeCode, deviceCode, request));
-        }
-
-        public Task<CardResponse> CardDebitAsync(string deviceAccessKey, string storeCode, string deviceCode, CardDebitRequest request) {
-            return Task.FromResult(CardDebit(deviceAccessKey, storeCode, deviceCode, request));
-        }
-
-        public Task<CardResponse> CardCreditAsync(string deviceAccessKey, string storeCode, string deviceCode, CardCreditRequest request) {
-            return Task.FromResult(CardCredit(deviceAccessKey, storeCode, deviceCode, request));
-        }
-
-        public Task<CardResponse> CardAuthorizeAsync(string deviceAccessKey, string storeCode, string deviceCode, CardAuthorizeRequest request) {
-            return Task.FromResult(CardAuthorize(deviceAccessKey, storeCode, deviceCode, request));
-        }
-
-        public Task<CardResponse> CardCaptureAsync(string deviceAccessKey, string storeCode, string deviceCode, CardCaptureRequest request) {
-            return Task.FromResult(CardCapture(deviceAccessKey, storeCode, deviceCode, request));
-        }
-
-        public Task<CardResponse> CardReleaseAsync(string deviceAccessKey, string storeCode, string deviceCode, CardReleaseRequest request) {
-            return Task.FromResult(CardRelease(deviceAccessKey, storeCode, deviceCode, request));
-        }
-
-        public Task<CardResponse> CardRefundAsync(string deviceAccessKey, string storeCode, string deviceCode, CardRefundRequest request) {
-            return Task.FromResult(CardRefund(deviceAccessKey, storeCode, deviceCode, request));
         }
     }
 }

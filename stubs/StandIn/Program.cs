@@ -13,7 +13,7 @@ namespace StandIn {
             var ledger = new PaymentLedger();
             var host = new SoapHost(baseUrl);
             host.Add("VirtualClient", typeof(IVirtualClient), engine.Invoke);
-            host.Add("PaymentEngine", typeof(PaymentEngine), (operation, arguments) => operation.Invoke(ledger, arguments));
+            host.Add("PaymentEngine", typeof(PaymentEngine), (operation, arguments) => typeof(PaymentLedger).GetMethod(operation.Name).Invoke(ledger, arguments));
             host.Start();
             return host;
         }
