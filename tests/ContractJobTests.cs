@@ -2,7 +2,7 @@ namespace Tests {
     using DinerwareSystem.DinerwareEngineService;
     using Xunit;
 
-    // Job 28: the engine API v01 contracts of DinerwareSystem reach a caller of VirtualClientClient whole.
+    // The engine API v01 contracts of DinerwareSystem reach a caller of VirtualClientClient whole.
     public class ContractJobTests : StandInTest {
         [Fact]
         public void ApiContractsTravelUnderTheEngineNames() {

@@ -7,7 +7,7 @@ namespace Tests {
     using DataSyncService.DinerwareEngineService;
     using Xunit;
 
-    // One test a job of VirtualClientClient (jobs 1 to 25), against the engine stand-in.
+    // One test a job of VirtualClientClient, against the engine stand-in.
     public class EngineJobTests : StandInTest {
         static readonly DateTime Day = new DateTime(2026, 12, 14);
 

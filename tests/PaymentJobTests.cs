@@ -4,7 +4,7 @@ namespace Tests {
     using DinerwareSystem.PaymentEngine;
     using Xunit;
 
-    // Jobs 26 and 27: PaymentEngineClient against the payment service replacement.
+    // PaymentEngineClient against the payment service replacement.
     public class PaymentJobTests : StandInTest {
         [Fact]
         public async Task GiftCards() {
